@@ -22,10 +22,10 @@ namespace AnalogSaatWPF
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            var timer = new System.Windows.Threading.DispatcherTimer();
-            timer.Tick += new EventHandler(clockTimer_Tick);
-            timer.Interval = new TimeSpan(0, 0, 1);
-            timer.Start();
+            var clockTimer = new System.Windows.Threading.DispatcherTimer();
+            clockTimer.Tick += new EventHandler(clockTimer_Tick);
+            clockTimer.Interval = new TimeSpan(0, 0, 1);
+            clockTimer.Start();
         }
 
         private void clockTimer_Tick(object sender, EventArgs e)
