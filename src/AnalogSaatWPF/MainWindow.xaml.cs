@@ -23,7 +23,7 @@ namespace AnalogSaatWPF
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
             var clockTimer = new System.Windows.Threading.DispatcherTimer();
-            clockTimer.Tick += new EventHandler(clockTimer_Tick);
+            clockTimer.Tick += clockTimer_Tick;
             clockTimer.Interval = new TimeSpan(0, 0, 1);
             clockTimer.Start();
         }
